@@ -1,0 +1,14 @@
+namespace ChartboostSDK
+{
+    /// <summary>
+    /// Explicit values 1–5 with no zero member, so default(CBLevelType) is unnamed.
+    /// </summary>
+    public enum CBLevelType
+    {
+        HIGHEST_LEVEL_REACHED = 1,
+        CURRENT_AREA = 2,
+        CHARACTER_LEVEL = 3,
+        OTHER_SEQUENTIAL = 4,
+        OTHER_NONSEQUENTIAL = 5
+    }
+}
