@@ -64,10 +64,12 @@ static class Program
 		return float.Parse(word, CultureInfo.InvariantCulture);
 	}
 
-	/// <summary>Only an active object can be pressed, as only a visible one can be touched.</summary>
+	/// <summary>Only an active object can be pressed, as only a visible one can be touched; of two
+	/// of one name, the button.</summary>
 	static GameObject Active(string name)
 	{
-		return GameObject.Find(name) ?? throw new ArgumentException("no active object named " + name);
+		return Engine.Objects.FirstOrDefault(go => go.name == name && go.activeInHierarchy && go.GetComponent<tk2dButton>() != null)
+			?? GameObject.Find(name) ?? throw new ArgumentException("no active object named " + name);
 	}
 
 	static void Frames(float seconds, GameObject target, string pointerEvent)
@@ -108,7 +110,7 @@ static class Program
 			+ ", scale " + go.transform.localScale + ", rotation " + go.transform.localRotation.eulerAngles;
 		tk2dSprite sprite = go.GetComponent<tk2dSprite>();
 		if (sprite != null)
-			state += ", sprite " + sprite.SpriteName + ", alpha " + sprite.color.a.ToString("F2", CultureInfo.InvariantCulture) + (sprite.scale.x < 0 ? ", mirrored" : "");
+			state += (sprite.Collection == null ? "" : ", sprite " + sprite.SpriteName) + ", alpha " + sprite.color.a.ToString("F2", CultureInfo.InvariantCulture) + (sprite.scale.x < 0 ? ", mirrored" : "");
 		if (go.GetComponent<tk2dButton>() != null)
 			state += ", button " + (go.GetComponent<tk2dButton>().enabled ? "enabled" : "disabled");
 		if (go.particleSystem != null)

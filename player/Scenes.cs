@@ -237,12 +237,14 @@ static class Scenes
 		Sprite("Baar2", 0f, 5.377226f);
 		Sprite("Baar3", -3.661675f, -5.498987f);
 		Sprite("Baar4", -6.46f, 0.24f);
+		// The face comes first: the liner button Eyelyner1 shares its name with the second eye's
+		// liner, which the scripts look up.
+		Face();
 		Buttons(scene, "Tool1", "Tool3", "Tool6", "Tool7", "Tool8", "Faceblush1", "Faceblush2", "Faceblush3", "Nextbutton");
 		Buttons(scene, Numbered("Lips", 7));
 		Buttons(scene, Numbered("Eyelashes", 7));
 		Buttons(scene, Numbered("Eyelyner", 7));
 		Buttons(scene, Numbered("Lens", 7));
-		Face();
 		Switched("Facecolour", "4", "5", "6");
 		GameObject.Find("Facecolour").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0f);
 		Wire(scene);

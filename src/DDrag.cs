@@ -638,6 +638,7 @@ public class DDrag : MonoBehaviour
 
                                 Dressup_scene.d1.SetActive(false);
                                 Dressup_scene.d2.SetActive(false);
+                                Dressup_scene.d3.SetActive(false);
                                 Dressup_scene.d4.SetActive(false);
                                 Dressup_scene.d5.SetActive(false);
                                 Dressup_scene.d6.SetActive(false);
@@ -663,6 +664,7 @@ public class DDrag : MonoBehaviour
 
                                 Dressup_scene.d1.SetActive(false);
                                 Dressup_scene.d2.SetActive(false);
+                                Dressup_scene.d3.SetActive(false);
                                 Dressup_scene.d4.SetActive(false);
                                 Dressup_scene.d5.SetActive(false);
                                 Dressup_scene.d6.SetActive(false);
@@ -689,6 +691,7 @@ public class DDrag : MonoBehaviour
 
                                 Dressup_scene.d1.SetActive(false);
                                 Dressup_scene.d2.SetActive(false);
+                                Dressup_scene.d3.SetActive(false);
                                 Dressup_scene.d4.SetActive(false);
                                 Dressup_scene.d5.SetActive(true);
                                 Dressup_scene.d6.SetActive(false);
@@ -733,10 +736,10 @@ public class DDrag : MonoBehaviour
         {
             if (gameObject.transform.name == "Part1")
             {
-                if (curPosition.x > GameObject.Find("Correct6").renderer.bounds.min.x)
-                    if (curPosition.x < GameObject.Find("Correct6").renderer.bounds.max.x)
-                        if (curPosition.y > GameObject.Find("Correct6").renderer.bounds.min.y)
-                            if (curPosition.y < GameObject.Find("Correct6").renderer.bounds.max.y)
+                if (curPosition.x > GameObject.Find("Correct1").renderer.bounds.min.x)
+                    if (curPosition.x < GameObject.Find("Correct1").renderer.bounds.max.x)
+                        if (curPosition.y > GameObject.Find("Correct1").renderer.bounds.min.y)
+                            if (curPosition.y < GameObject.Find("Correct1").renderer.bounds.max.y)
                             {
                                 // The loose piece is made invisible and its slot lit. The piece
                                 // keeps its collider and still snaps back on release.
