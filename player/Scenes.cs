@@ -144,6 +144,16 @@ static class Scenes
 			Button("Button" + (i + 1), controller, "Button" + (i + 1) + "Action", i < 4 ? xs[i] : 6.1f, ys[i % 4]);
 	}
 
+	/// <summary>The next (paging), tick and back buttons of scenes 4-6.</summary>
+	static void Steps(MonoBehaviour controller)
+	{
+		Button("nextbtn", controller, "NextbuttonAction", 5f, 2.5f).AddComponent<ArrowEffect>();
+		Button("Tickbtn", controller, "TickButtonAction", -8f, -2.698831f);
+		GameObject back = Button("Backbutton", controller, "BackbuttonAction", -5f, 2.5f);
+		back.transform.localScale = new Vector3(0.9f, 0.9f, 1f);
+		back.AddComponent<ButtonPinPong>();
+	}
+
 	static void Capture()
 	{
 		CaptureScrn capture = Controller<CaptureScrn>();
@@ -176,6 +186,9 @@ static class Scenes
 		Sprite("Clouds2", -6.5f, 1.79f);
 		Sprites("Title", "Title1", "Title2");
 		Buttons(scene, "Scene1", "Scene2", "Scene3", "Scene4");
+		GameObject.Find("Scene1").AddComponent<ButtonEffect>();
+		GameObject.Find("Scene2").AddComponent<ButtonEffect1>();
+		GameObject.Find("Scene3").AddComponent<ButtonEffect123>();
 		GameObject.Find("Scene4").GetComponent<tk2dButton>().enabled = false;
 	}
 
@@ -263,9 +276,7 @@ static class Scenes
 		float[] xs = { 1.258303f, 3.159412f, 1.258303f, 3.159412f, 6.1f, 6.1f, 6.46f, 6.56f }, ys = { 0.06718329f, 0.06718329f, -2.119077f, -2.119077f };
 		for (int i = 0; i < 8; i++)
 			Sprite("dress" + (i + 1), 0f, 0f, 1f, 0.25f, Obj("Dress" + (i + 1), xs[i], ys[i % 4])).AddComponent<DDrag>();
-		Button("nextbtn", scene, "NextbuttonAction", 5f, 2.5f);
-		Button("Tickbtn", scene, "TickButtonAction", -8f, -2.698831f);
-		Button("Backbutton", scene, "BackbuttonAction", -5f, 2.5f);
+		Steps(scene);
 		Wire(scene);
 	}
 
@@ -278,9 +289,7 @@ static class Scenes
 		Sprites(Numbered("Haair", 8));
 		Sprite("hair");
 		Paged(scene, 8);
-		Button("nextbtn", scene, "NextbuttonAction", 5f, 2.5f);
-		Button("Tickbtn", scene, "TickButtonAction", -8f, -2.698831f);
-		Button("Backbutton", scene, "BackbuttonAction", -5f, 2.5f);
+		Steps(scene);
 		Wire(scene);
 	}
 
@@ -292,9 +301,7 @@ static class Scenes
 		Model(8, 6);
 		Sprite("hair");
 		Paged(scene, 6);
-		Button("nextbtn", scene, "NextbuttonAction", 5f, 2.5f);
-		Button("Tickbtn", scene, "TickButtonAction", -8f, -2.698831f);
-		Button("Backbutton", scene, "BackbuttonAction", -5f, 2.5f);
+		Steps(scene);
 		Wire(scene);
 	}
 
