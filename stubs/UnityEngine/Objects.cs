@@ -51,11 +51,6 @@ namespace UnityEngine
 			get { return (Transform)components[0]; }
 		}
 
-		public bool activeSelf
-		{
-			get { return active; }
-		}
-
 		public bool activeInHierarchy
 		{
 			get { return active && !destroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }

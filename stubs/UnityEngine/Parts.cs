@@ -58,11 +58,6 @@ namespace UnityEngine
 	public static class Time
 	{
 		public const float deltaTime = 1f / 60f;
-
-		public static float time
-		{
-			get { return Engine.frame * deltaTime; }
-		}
 	}
 
 	public static class Input
