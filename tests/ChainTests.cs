@@ -5,11 +5,6 @@ using Xunit;
 /// through to the show screen (build indices 3-7).</summary>
 public class ChainTests
 {
-	static string[] Lines(string output, string name)
-	{
-		return output.Split('\n').Where(line => line.StartsWith(name + ": ")).ToArray();
-	}
-
 	static string[] ShowAll(string prefix, int count)
 	{
 		return Enumerable.Range(1, count).Select(i => "show " + prefix + i).ToArray();
@@ -35,7 +30,7 @@ public class ChainTests
 		Assert.Contains("position (-3.66, 0.24, 0.00)", Player.Shown(output, "Baar3"));
 		Assert.Contains("sprite Lips-3", Player.Shown(output, "Lips"));
 		Assert.Contains("sprite Eyelashes-5, alpha 1.00, mirrored", Player.Shown(output, "Eyelashes12"));
-		Assert.Contains("sprite Eyelyner-1", Lines(output, "Eyelyner1").First(line => line.Contains("sprite")));
+		Assert.Contains("sprite Eyelyner-1", Player.Lines(output, "Eyelyner1: ").First(line => line.Contains("sprite")));
 		Assert.Contains("sprite EyeBalls-7", Player.Shown(output, "Eyeball1"));
 		Assert.Contains("sprite 5, alpha 1.00", Player.Shown(output, "Facecolour"));
 		Assert.Contains("lipscounter 3, lashescounter 5, lynercounter 1, lenscounter 7, colourcounter 2", output);
@@ -92,8 +87,8 @@ public class ChainTests
 			Assert.Contains("active True", Player.Shown(output, name));
 		Assert.Contains("sprite Lips-6", Player.Shown(output, "Lips"));
 		Assert.Contains("sprite Eyelashes-2, alpha 1.00, mirrored", Player.Shown(output, "Eyelashes12"));
-		Assert.Contains("position (8.00, 0.48, 0.00)", Lines(output, "nextbtn")[0]);
-		Assert.Contains("position (2.71, 0.48, 0.00)", Lines(output, "nextbtn")[1]);
+		Assert.Contains("position (8.00, 0.48, 0.00)", Player.Lines(output, "nextbtn: ")[0]);
+		Assert.Contains("position (2.71, 0.48, 0.00)", Player.Lines(output, "nextbtn: ")[1]);
 		Assert.EndsWith("level 1 loaded", output.Trim());
 	}
 
@@ -114,17 +109,17 @@ public class ChainTests
 	public void TheNextButtonsPageBackAndForth()
 	{
 		string dressup = Player.Run("load 4", "click nextbtn", "wait 2.5", "show Dress1", "show Dress5", "click nextbtn", "wait 2.5", "show Dress1", "show Dress5");
-		Assert.Contains("position (6.10, 0.07, 0.00)", Lines(dressup, "Dress1")[0]);
-		Assert.Contains("position (1.26, 0.07, 0.00)", Lines(dressup, "Dress5")[0]);
-		Assert.Contains("position (1.26, 0.07, 0.00)", Lines(dressup, "Dress1")[1]);
-		Assert.Contains("position (6.10, 0.07, 0.00)", Lines(dressup, "Dress5")[1]);
+		Assert.Contains("position (6.10, 0.07, 0.00)", Player.Lines(dressup, "Dress1: ")[0]);
+		Assert.Contains("position (1.26, 0.07, 0.00)", Player.Lines(dressup, "Dress5: ")[0]);
+		Assert.Contains("position (1.26, 0.07, 0.00)", Player.Lines(dressup, "Dress1: ")[1]);
+		Assert.Contains("position (6.10, 0.07, 0.00)", Player.Lines(dressup, "Dress5: ")[1]);
 		foreach (string level in new[] { "5", "6" })
 		{
 			string output = Player.Run("load " + level, "click nextbtn", "wait 2.5", "show Button4", "show Button6", "click nextbtn", "wait 2.5", "show Button4", "show Button6");
-			Assert.Contains("position (6.56, -2.12, 0.00)", Lines(output, "Button4")[0]);
-			Assert.Contains("position (3.16, 0.07, 0.00)", Lines(output, "Button6")[0]);
-			Assert.Contains("position (3.16, -2.12, 0.00)", Lines(output, "Button4")[1]);
-			Assert.Contains("position (6.10, 0.07, 0.00)", Lines(output, "Button6")[1]);
+			Assert.Contains("position (6.56, -2.12, 0.00)", Player.Lines(output, "Button4: ")[0]);
+			Assert.Contains("position (3.16, 0.07, 0.00)", Player.Lines(output, "Button6: ")[0]);
+			Assert.Contains("position (3.16, -2.12, 0.00)", Player.Lines(output, "Button4: ")[1]);
+			Assert.Contains("position (6.10, 0.07, 0.00)", Player.Lines(output, "Button6: ")[1]);
 		}
 	}
 

@@ -10,11 +10,6 @@ using Xunit;
 /// drag basics.</summary>
 public class MenuAdsEffectsTests
 {
-	static string[] Lines(string output, string prefix)
-	{
-		return output.Split('\n').Where(line => line.StartsWith(prefix)).ToArray();
-	}
-
 	static float X(string shown)
 	{
 		return float.Parse(Regex.Match(shown, @"position \((-?[0-9.]+),").Groups[1].Value, CultureInfo.InvariantCulture);
@@ -25,26 +20,26 @@ public class MenuAdsEffectsTests
 	{
 		string output = Player.Run("load 1", "wait 6", "show Clouds", "wait 4.6", "show Clouds1", "wait 2", "show Clouds", "show Clouds1",
 			"wait 4", "show Clouds2", "wait 1", "show Clouds2", "click Scene1", "load 1", "click Scene2", "load 1", "click Scene3");
-		Assert.True(X(Lines(output, "Clouds: ")[0]) > -6.5f);
-		Assert.Equal(-6.5f, X(Lines(output, "Clouds1: ")[0]));
-		Assert.Equal(-6.5f, X(Lines(output, "Clouds: ")[1]));
-		Assert.True(X(Lines(output, "Clouds1: ")[1]) > -6.5f);
-		Assert.Equal(-6.5f, X(Lines(output, "Clouds2: ")[0]));
-		Assert.True(X(Lines(output, "Clouds2: ")[1]) > -6.5f);
+		Assert.True(X(Player.Lines(output, "Clouds: ")[0]) > -6.5f);
+		Assert.Equal(-6.5f, X(Player.Lines(output, "Clouds1: ")[0]));
+		Assert.Equal(-6.5f, X(Player.Lines(output, "Clouds: ")[1]));
+		Assert.True(X(Player.Lines(output, "Clouds1: ")[1]) > -6.5f);
+		Assert.Equal(-6.5f, X(Player.Lines(output, "Clouds2: ")[0]));
+		Assert.True(X(Player.Lines(output, "Clouds2: ")[1]) > -6.5f);
 		Assert.Equal(new[] { "level 0 loaded", "level 1 loaded", "level 2 loaded", "level 1 loaded", "level 3 loaded", "level 1 loaded", "level 4 loaded" },
-			Lines(output, "level "));
+			Player.Lines(output, "level "));
 	}
 
 	[Fact]
 	public void TheAdsAreSetUpOnceAndLaterScenesReachThemWithTheirIds()
 	{
 		string output = Player.Run("load 1", "load 0", "load 1", "load 2", "load 4", "load 6", "load 8");
-		Assert.Single(Lines(output, "[ads] Chartboost cacheInterstitial Default"));
-		Assert.Single(Lines(output, "[ads] AdMob banner admob-banner-placeholder SmartBanner at Top"));
+		Assert.Single(Player.Lines(output, "[ads] Chartboost cacheInterstitial Default"));
+		Assert.Single(Player.Lines(output, "[ads] AdMob banner admob-banner-placeholder SmartBanner at Top"));
 		Assert.Equal(new[] { "[ads] AdMob banner admob-banner-placeholder SmartBanner at Top", "[ads] AdMob banner admob-banner-placeholder LoadAd",
 			"[ads] AdMob banner admob-banner-placeholder Show", "[ads] AdMob interstitial admob-interstitial-placeholder",
-			"[ads] AdMob interstitial admob-interstitial-placeholder LoadAd" }, Lines(output, "[ads] AdMob").Take(5));
-		Assert.Equal(2, Lines(output, "[ads] AdMob interstitial admob-interstitial-placeholder Show").Length);
+			"[ads] AdMob interstitial admob-interstitial-placeholder LoadAd" }, Player.Lines(output, "[ads] AdMob").Take(5));
+		Assert.Equal(2, Player.Lines(output, "[ads] AdMob interstitial admob-interstitial-placeholder Show").Length);
 		Assert.Contains("[ads] Leadbolt initAdWithSectionId leadbolt-alert-placeholder display\n[ads] Leadbolt loadAd", output);
 		Assert.Contains("[ads] Chartboost showInterstitial Default", output);
 	}
@@ -84,7 +79,7 @@ public class MenuAdsEffectsTests
 	public void TheFirstMusicObjectSurvivesEveryLoadAndALaterCopyGoes()
 	{
 		string output = Player.Run("load 1", "list", "load 2", "list", "load 0", "list");
-		foreach (string list in Lines(output, "objects: "))
+		foreach (string list in Player.Lines(output, "objects: "))
 			Assert.Single(list.Substring("objects: ".Length).Split(", "), name => name == "Music");
 	}
 
@@ -94,7 +89,7 @@ public class MenuAdsEffectsTests
 		string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Game");
 		File.Delete(Path.Combine(folder, "screenshot.png"));
 		string output = Player.Run("load 7", "show buttons", "click CaptureButtonUp", "show buttons", "load 8", "click CaptureButtonUp", "show buttons");
-		string[] buttons = Lines(output, "buttons: ");
+		string[] buttons = Player.Lines(output, "buttons: ");
 		Assert.Contains("active True", buttons[0]);
 		Assert.Contains("active False", buttons[1]);
 		Assert.Contains("active False", buttons[2]);
@@ -105,7 +100,7 @@ public class MenuAdsEffectsTests
 	/// <summary>One of the three values of a `show` line: position, scale or rotation.</summary>
 	static float[] Samples(string output, string name, string part, int axis)
 	{
-		return Lines(output, name + ": ").Select(line => float.Parse(Regex.Match(line, part + @" \(([^)]*)\)").Groups[1].Value.Split(", ")[axis], CultureInfo.InvariantCulture)).ToArray();
+		return Player.Lines(output, name + ": ").Select(line => float.Parse(Regex.Match(line, part + @" \(([^)]*)\)").Groups[1].Value.Split(", ")[axis], CultureInfo.InvariantCulture)).ToArray();
 	}
 
 	/// <summary>Reaches one end, then the other, then the first again.</summary>

@@ -27,9 +27,15 @@ static class Player
 		return output;
 	}
 
+	/// <summary>The printed lines that start so, in order.</summary>
+	public static string[] Lines(string output, string prefix)
+	{
+		return output.Split('\n').Where(line => line.StartsWith(prefix)).ToArray();
+	}
+
 	/// <summary>The last line that a `show NAME` printed for that object.</summary>
 	public static string Shown(string output, string name)
 	{
-		return output.Split('\n').Last(line => line.StartsWith(name + ": "));
+		return Lines(output, name + ": ").Last();
 	}
 }

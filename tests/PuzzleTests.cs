@@ -26,7 +26,7 @@ public class PuzzleTests
 		Assert.Contains("alpha 0.00", Player.Shown(output, "Part14"));
 		Assert.Contains("Test1 True, Test2 True, Test3 True, Test4 True, Test5 True, Test6 True, Test7 True, Test8 True, Test9 True, Test10 True, Test11 True, Test12 True, Test13 True, Test14 True, Test15 True, Test16 True", output);
 		Assert.Contains("scale (1.00, 1.00, 1.00)", Player.Shown(output, "BG1"));
-		string[] box = output.Split('\n').Where(line => line.StartsWith("Box: ")).ToArray();
+		string[] box = Player.Lines(output, "Box: ");
 		Assert.Contains("alpha 1.00, button enabled", box[0]);
 		Assert.DoesNotContain("position (0.00, -0.50, 0.00)", box[0]);
 		Assert.Contains("button disabled", box[1]);
@@ -44,8 +44,8 @@ public class PuzzleTests
 	{
 		string output = Player.Run(Placing(Drops).Concat(new[] { "click Box", "wait 5", "show nextbtn", "wait 3", "show Home_Button", "show Replay_button",
 			"click Replay_button", "load 8", "show nextbtn", "show Home_Button", "wait 4.2", "show nextbtn", "click nextbtn", "load 8", "click Home_Button" }).ToArray());
-		string[] next = output.Split('\n').Where(line => line.StartsWith("nextbtn: ")).ToArray();
-		string[] home = output.Split('\n').Where(line => line.StartsWith("Home_Button: ")).ToArray();
+		string[] next = Player.Lines(output, "nextbtn: ");
+		string[] home = Player.Lines(output, "Home_Button: ");
 		Assert.Contains("scale (0.00, 0.00, 0.00)", next[0]);
 		Assert.Contains("position (3.10, -2.91, 0.00)", home[0]);
 		Assert.Contains("position (-3.14, -2.91, 0.00)", Player.Shown(output, "Replay_button"));
@@ -54,7 +54,7 @@ public class PuzzleTests
 		Assert.Contains("scale (1.00, 1.00, 1.00)", next[1]);
 		Assert.Contains("position (8.00, -2.91, 0.00)", home[1]);
 		Assert.Contains("position (4.19, 0.48, 0.00)", next[2]);
-		string[] loads = output.Split('\n').Where(line => line.StartsWith("level ")).ToArray();
+		string[] loads = Player.Lines(output, "level ");
 		Assert.Equal(new[] { "level 0 loaded", "level 9 loaded", "level 8 loaded", "level 1 loaded", "level 8 loaded", "level 1 loaded", "level 8 loaded", "level 0 loaded" }, loads);
 	}
 
@@ -62,11 +62,11 @@ public class PuzzleTests
 	public void TheMenuOpensThePuzzleOnlyOnceCheck10IsSet()
 	{
 		string output = Player.Run("load 1", "show Scene4", "click Scene4", "load 8", "load 1", "show Scene4", "wait 0.3", "show Scene4", "click Scene4");
-		string[] scene4 = output.Split('\n').Where(line => line.StartsWith("Scene4: ")).ToArray();
+		string[] scene4 = Player.Lines(output, "Scene4: ");
 		Assert.Contains("button disabled", scene4[0]);
 		Assert.Contains("button enabled", scene4[1]);
 		Assert.NotEqual(scene4[1], scene4[2]);
-		string[] loads = output.Split('\n').Where(line => line.StartsWith("level ")).ToArray();
+		string[] loads = Player.Lines(output, "level ");
 		Assert.Equal(new[] { "level 0 loaded", "level 1 loaded", "level 8 loaded", "level 1 loaded", "level 9 loaded" }, loads);
 	}
 
@@ -77,7 +77,7 @@ public class PuzzleTests
 		for (int page = 1; page <= 6; page++)
 			commands = commands.Concat(new[] { "click Next_button", "wait 2", "show Part1", "show Part2", "show Part7", "show Part12" }).ToArray();
 		string output = Player.Run(commands);
-		string Tray(string part, int page) => output.Split('\n').Where(line => line.StartsWith(part + ": ")).ElementAt(page);
+		string Tray(string part, int page) => Player.Lines(output, part + ": ")[page];
 		Assert.Contains("position (-2.70, -2.60", Tray("Part1", 0));
 		Assert.Contains("position (-0.23, -2.60", Tray("Part7", 0));
 		Assert.Contains("position (1.90, -2.60", Tray("Part7", 1));
@@ -92,7 +92,7 @@ public class PuzzleTests
 	{
 		string[] reversed = Drops.Reverse().ToArray();
 		string output = Player.Run(Placing(reversed.Take(15).ToArray()).Concat(new[] { "show Box", "click Box", "wait 6", "drag " + reversed[15], "show Box" }).ToArray());
-		string[] box = output.Split('\n').Where(line => line.StartsWith("Box: ")).ToArray();
+		string[] box = Player.Lines(output, "Box: ");
 		Assert.Contains("alpha 0.00, button disabled", box[0]);
 		Assert.DoesNotContain("level 8 loaded", output);
 		Assert.Contains("alpha 1.00, button enabled", box[1]);
@@ -102,7 +102,7 @@ public class PuzzleTests
 	public void Part1IsPlacedOnItsOwnSlotOnly()
 	{
 		string output = Player.Run("load 9", "wait 2", "drag Part1 -0.5 0.9", "show Correct1", "show Correct6", "state", "drag Part1 -1.5 1.9", "show Correct1", "show Part1");
-		string[] slot1 = output.Split('\n').Where(line => line.StartsWith("Correct1: ")).ToArray();
+		string[] slot1 = Player.Lines(output, "Correct1: ");
 		Assert.Contains("alpha 0.00", slot1[0]);
 		Assert.Contains("alpha 0.00", Player.Shown(output, "Correct6"));
 		Assert.Contains("Test1 False", output);

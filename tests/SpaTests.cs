@@ -29,7 +29,7 @@ public class SpaTests
 			"wait 10", "show Nextbutton", "click Nextbutton", "state",
 		}).ToArray());
 		Assert.EndsWith(", draggable", Player.Shown(output, "Masker"));
-		Assert.Contains("alpha 1.00", output.Split('\n').First(line => line.StartsWith("Mask: ")));
+		Assert.Contains("alpha 1.00", Player.Lines(output, "Mask: ")[0]);
 		Assert.Contains("alpha 0.00", Player.Shown(output, "Mask"));
 		Assert.Contains("position (2.31, -1.75, 0.00)", Player.Shown(output, "Nextbutton"));
 		Assert.Contains("[ads] AdMob interstitial admob-interstitial-placeholder LoadAd", output.Substring(output.IndexOf("Nextbutton: ")));
@@ -42,7 +42,7 @@ public class SpaTests
 	{
 		string output = Player.Run("load 2", "click curtan1", "click curtan1", "wait 6", "show Shower", "show curtan1",
 			"click curtan2", "wait 6", "show Shower", "show Sunnyplass", "show Arrow1");
-		string[] shower = output.Split('\n').Where(line => line.StartsWith("Shower: ")).ToArray();
+		string[] shower = Player.Lines(output, "Shower: ");
 		Assert.Contains("position (6.49, -1.50, 0.00)", shower[0]);
 		Assert.DoesNotContain("draggable", shower[0]);
 		Assert.Contains("position (-6.00, 0.00, 0.00)", Player.Shown(output, "curtan1"));
@@ -71,7 +71,7 @@ public class SpaTests
 	{
 		string output = Player.Run(Then(UpToThePimples.Take(10).ToArray(), "show Teuser", "drag Teuser -2.2 0.8 1", "show Teuser", "show PainSound",
 			"wait 8", "show Eyebroextra1", "show Teuser", "drag Teuser -2.2 0.8 1", "wait 8", "show Eyebroextra", "show Teuser", "show Pimpleremover"));
-		string[] teuser = output.Split('\n').Where(line => line.StartsWith("Teuser: ")).ToArray();
+		string[] teuser = Player.Lines(output, "Teuser: ");
 		Assert.EndsWith("draggable", teuser[0]);
 		Assert.Contains("animation playing", teuser[1]);
 		Assert.Contains("sound playing", Player.Shown(output, "PainSound"));
@@ -91,8 +91,8 @@ public class SpaTests
 		string output = Player.Run(Then(Then(UpToThePimples, sixDistinct), "wait 4", "show Pimples", "show Pimpleremover", "show Cocumber",
 			"drag Pimpleremover " + Pimples[6], "wait 4", "show Pimples6", "show Pimpleremover", "show Cocumber"));
 		Assert.Contains("scale (0.00, 0.00, 0.30)", Player.Shown(output, "Pimples"));
-		string[] remover = output.Split('\n').Where(line => line.StartsWith("Pimpleremover: ")).ToArray();
-		string[] cucumber = output.Split('\n').Where(line => line.StartsWith("Cocumber: ")).ToArray();
+		string[] remover = Player.Lines(output, "Pimpleremover: ");
+		string[] cucumber = Player.Lines(output, "Cocumber: ");
 		Assert.EndsWith("draggable", remover[0]);
 		Assert.DoesNotContain("draggable", cucumber[0]);
 		Assert.Contains("scale (0.00, 0.00, 0.30)", Player.Shown(output, "Pimples6"));

@@ -73,9 +73,7 @@ namespace UnityEngine
 		{
 			frame++;
 			if (pointerTarget != null && !pointerTarget.destroyed)
-				foreach (Component component in pointerTarget.components.ToArray())
-					if (component is MonoBehaviour behaviour && Running(behaviour))
-						Call(behaviour, pointerEvent, null);
+				Send(pointerTarget, pointerEvent, null);
 			Triggers();
 			RunStarts();
 			foreach (MonoBehaviour behaviour in Behaviours())
@@ -118,6 +116,14 @@ namespace UnityEngine
 				Report(e.InnerException, behaviour.GetType().Name + "." + name);
 			}
 			return true;
+		}
+
+		/// <summary>An engine event: to every running behaviour of the object.</summary>
+		static void Send(GameObject go, string name, object argument)
+		{
+			foreach (Component component in go.components.ToArray())
+				if (component is MonoBehaviour behaviour && Running(behaviour))
+					Call(behaviour, name, argument);
 		}
 
 		static void Report(Exception e, string where)
@@ -200,12 +206,8 @@ namespace UnityEngine
 					now.Add((a, b));
 					if (touching.Contains((a, b)))
 						continue;
-					foreach (Component component in a.gameObject.components.ToArray())
-						if (component is MonoBehaviour behaviour && Running(behaviour))
-							Call(behaviour, "OnTriggerEnter2D", b);
-					foreach (Component component in b.gameObject.components.ToArray())
-						if (component is MonoBehaviour behaviour && Running(behaviour))
-							Call(behaviour, "OnTriggerEnter2D", a);
+					Send(a.gameObject, "OnTriggerEnter2D", b);
+					Send(b.gameObject, "OnTriggerEnter2D", a);
 				}
 			touching.Clear();
 			touching.UnionWith(now);
