@@ -28,7 +28,10 @@ static class Program
 			switch (words[0])
 			{
 				case "load":
-					Engine.Open(int.Parse(words[1], CultureInfo.InvariantCulture));
+					int level = int.Parse(words[1], CultureInfo.InvariantCulture);
+					if (level < 0 || level >= Scenes.Count)
+						throw new ArgumentException("no scene at build index " + level);
+					Engine.Open(level);
 					break;
 				case "click":
 					Click(Active(words[1]));

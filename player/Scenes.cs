@@ -7,6 +7,9 @@ using UnityEngine;
 
 static class Scenes
 {
+	/// <summary>How many build indices there are (0-9); the engine opens none beyond them.</summary>
+	public const int Count = 10;
+
 	public static void Build(int level)
 	{
 		switch (level)

@@ -86,8 +86,9 @@ public class MenuAdsEffectsTests
 	[Fact]
 	public void TheCaptureButtonHidesTheButtonsAndWritesAPlaceholderScreenshot()
 	{
-		string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Game");
-		File.Delete(Path.Combine(folder, "screenshot.png"));
+		string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify), "Game");
+		if (Directory.Exists(folder))
+			File.Delete(Path.Combine(folder, "screenshot.png"));
 		string output = Player.Run("load 7", "show buttons", "click CaptureButtonUp", "show buttons", "load 8", "click CaptureButtonUp", "show buttons");
 		string[] buttons = Player.Lines(output, "buttons: ");
 		Assert.Contains("active True", buttons[0]);

@@ -105,7 +105,7 @@ namespace UnityEngine
 
 		public static string persistentDataPath
 		{
-			get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Game"); }
+			get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "Game"); }
 		}
 
 		/// <summary>Takes effect at the end of the frame.</summary>
