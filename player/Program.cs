@@ -13,6 +13,7 @@ static class Program
 	static void Main()
 	{
 		Engine.SceneSetup = Scenes.Build;
+		Engine.SceneCount = Scenes.Count;
 		Engine.Open(0);
 		string line;
 		while ((line = Console.ReadLine()) != null)
@@ -28,10 +29,7 @@ static class Program
 			switch (words[0])
 			{
 				case "load":
-					int level = int.Parse(words[1], CultureInfo.InvariantCulture);
-					if (level < 0 || level >= Scenes.Count)
-						throw new ArgumentException("no scene at build index " + level);
-					Engine.Open(level);
+					Engine.Open(int.Parse(words[1], CultureInfo.InvariantCulture));
 					break;
 				case "click":
 					Click(Active(words[1]));

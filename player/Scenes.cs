@@ -7,7 +7,7 @@ using UnityEngine;
 
 static class Scenes
 {
-	/// <summary>How many build indices there are (0-9); the engine opens none beyond them.</summary>
+	/// <summary>How many build indices there are (0-9).</summary>
 	public const int Count = 10;
 
 	public static void Build(int level)
@@ -24,7 +24,6 @@ static class Scenes
 			case 7: Show(); break;
 			case 8: Final(); break;
 			case 9: Puzzles(); break;
-			default: throw new ArgumentException("no scene at build index " + level);
 		}
 	}
 

@@ -58,6 +58,7 @@ public class MenuAdsEffectsTests
 			ads.LeadboltAlert = "alert" + level;
 			ads.LeadboltInterstitial = "leadbolt" + level;
 		};
+		Engine.SceneCount = 2;
 		Engine.Open(0);
 		Engine.Open(1);
 		AdsScript.showChartboost();
@@ -152,6 +153,7 @@ public class MenuAdsEffectsTests
 	{
 		Engine.Out = new StringWriter();
 		Engine.SceneSetup = level => new GameObject("Item").AddComponent<DDrag>();
+		Engine.SceneCount = 1;
 		Engine.Open(0);
 		GameObject item = GameObject.Find("Item");
 		item.transform.position = new Vector3(1f, 1f, 0f);

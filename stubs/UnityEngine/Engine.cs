@@ -18,6 +18,9 @@ namespace UnityEngine
 		/// <summary>The host's set-up of a build index: creates that scene's objects.</summary>
 		public static Action<int> SceneSetup;
 
+		/// <summary>How many build indices the host's set-up has: 0 to SceneCount - 1.</summary>
+		public static int SceneCount;
+
 		internal static readonly List<GameObject> objects = new List<GameObject>();
 		internal static readonly List<Object> destroyQueue = new List<Object>();
 		internal static int pendingLevel = -1;
@@ -41,14 +44,19 @@ namespace UnityEngine
 		}
 
 		/// <summary>Every object not kept by DontDestroyOnLoad goes, the set-up builds the scene, then
-		/// Awake for all, then Start.</summary>
+		/// Awake for all, then Start. An index outside the build is refused and the open scene stays.</summary>
 		public static void Open(int level)
 		{
+			pendingLevel = -1;
+			if (level < 0 || level >= SceneCount)
+			{
+				Out.WriteLine("no scene at build index " + level);
+				return;
+			}
 			foreach (GameObject go in objects.ToArray())
 				if (!Kept(go))
 					Remove(go);
 			touching.Clear();
-			pendingLevel = -1;
 			Application.loadedLevel = level;
 			Out.WriteLine("level " + level + " loaded");
 			building = true;
