@@ -20,6 +20,7 @@ public class CaptureScrn : MonoBehaviour {
 		}
 	}
 	void Start () {
+		instance=this;
 		// Find sees only active objects, so "buttons" must be active when Start runs.
 		BtnHome=GameObject.Find("buttons");
 

@@ -519,10 +519,6 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	/// <summary>
-	/// Unlike the other variants, this one unlocks the box but does not slide the next and back
-	/// buttons away. Completing through this path leaves both buttons on screen.
-	/// </summary>
 	public void checkfucntion11()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
@@ -531,6 +527,8 @@ public class PuzzlesScenes : MonoBehaviour {
 			GameObject.Find ("Box").GetComponent<tk2dSprite>().color = new Color(1f,1f,1f,1f);
 			GameObject.Find ("Box2").GetComponent<tk2dSprite>().color = new Color(1f,1f,1f,1f);
 			GameObject.Find ("Box").GetComponent<tk2dButton>().enabled = true;
+			iTween.MoveTo (GameObject.Find ("Next_button"), iTween.Hash ("x", 6.72f, "y",-2.6f, "time",1.5f, "easetype", iTween.EaseType.linear, "looptype", iTween.LoopType.none));
+			iTween.MoveTo (GameObject.Find ("Back_Button"), iTween.Hash ("x", -6.72f, "y",-2.6f, "time",1.5f, "easetype", iTween.EaseType.linear, "looptype", iTween.LoopType.none));
 		}
 	}
 

@@ -99,6 +99,26 @@ public class MenuAdsEffectsTests
 		Assert.Equal(new byte[] { 137, 80, 78, 71 }, File.ReadAllBytes(Path.Combine(folder, "screenshot.png")).Take(4));
 	}
 
+	/// <summary>In-process, since nothing in the scenes calls CaptureScrn.Instance.</summary>
+	[Fact]
+	public void CaptureScrnInstanceIsTheSceneComponentThatTogglesItsButtons()
+	{
+		Engine.Out = new StringWriter();
+		Engine.SceneSetup = level =>
+		{
+			new GameObject("buttons");
+			new GameObject("Capture").AddComponent<CaptureScrn>();
+		};
+		Engine.SceneCount = 1;
+		Engine.Open(0);
+		GameObject buttons = GameObject.Find("buttons");
+		Assert.Same(GameObject.Find("Capture").GetComponent<CaptureScrn>(), CaptureScrn.Instance);
+		CaptureScrn.Instance.disableButtons();
+		Assert.False(buttons.activeInHierarchy);
+		CaptureScrn.Instance.enableButtons();
+		Assert.True(buttons.activeInHierarchy);
+	}
+
 	/// <summary>One of the three values of a `show` line: position, scale or rotation.</summary>
 	static float[] Samples(string output, string name, string part, int axis)
 	{
