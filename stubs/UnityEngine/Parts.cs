@@ -116,8 +116,9 @@ namespace UnityEngine
 
 		public static void CaptureScreenshot(string filename)
 		{
-			Directory.CreateDirectory(persistentDataPath);
-			File.WriteAllBytes(Path.Combine(persistentDataPath, filename), BlankPng);
+			string folder = persistentDataPath;
+			Directory.CreateDirectory(folder);
+			File.WriteAllBytes(Path.Combine(folder, filename), BlankPng);
 		}
 	}
 }
