@@ -138,12 +138,14 @@ static class Scenes
 		Particles("toolparticles6", "toolparticles61", "toolparticles62", "toolparticles63", "welcomeparticles");
 	}
 
+	/// <summary>The 2x2 grid that the paged buttons and the dress rack's slots fill, row by row.</summary>
+	static readonly float[] GridX = { 1.258303f, 3.159412f, 1.258303f, 3.159412f }, GridY = { 0.06718329f, 0.06718329f, -2.119077f, -2.119077f };
+
 	/// <summary>The paged buttons: the first four in the 2x2 grid, the rest off to the right.</summary>
 	static void Paged(MonoBehaviour controller, int count)
 	{
-		float[] xs = { 1.258303f, 3.159412f, 1.258303f, 3.159412f }, ys = { 0.06718329f, 0.06718329f, -2.119077f, -2.119077f };
 		for (int i = 0; i < count; i++)
-			Button("Button" + (i + 1), controller, "Button" + (i + 1) + "Action", i < 4 ? xs[i] : 6.1f, ys[i % 4]);
+			Button("Button" + (i + 1), controller, "Button" + (i + 1) + "Action", i < 4 ? GridX[i] : 6.1f, GridY[i % 4]);
 	}
 
 	/// <summary>The next (paging), tick and back buttons of scenes 4-6.</summary>
@@ -275,9 +277,9 @@ static class Scenes
 		Sprite("Rect", -2.5f, 0f, 0f, 3f);
 		Sprites(Numbered("smalldress", 8));
 		// Each rack slot DressN holds the drag item dressN; slots 5-8 wait off to the right.
-		float[] xs = { 1.258303f, 3.159412f, 1.258303f, 3.159412f, 6.1f, 6.1f, 6.46f, 6.56f }, ys = { 0.06718329f, 0.06718329f, -2.119077f, -2.119077f };
+		float[] xs = GridX.Concat(new[] { 6.1f, 6.1f, 6.46f, 6.56f }).ToArray();
 		for (int i = 0; i < 8; i++)
-			Sprite("dress" + (i + 1), 0f, 0f, 1f, 0.25f, Obj("Dress" + (i + 1), xs[i], ys[i % 4])).AddComponent<DDrag>();
+			Sprite("dress" + (i + 1), 0f, 0f, 1f, 0.25f, Obj("Dress" + (i + 1), xs[i], GridY[i % 4])).AddComponent<DDrag>();
 		Steps(scene);
 		Wire(scene);
 	}
