@@ -15,6 +15,18 @@ public class MenuAdsEffectsTests
 		return float.Parse(Regex.Match(shown, @"position \((-?[0-9.]+),").Groups[1].Value, CultureInfo.InvariantCulture);
 	}
 
+	/// <summary>For the tests that run the game's classes in-process: this test acts as the host
+	/// with its own scene set-ups, opens build index 0 and returns where the log goes.</summary>
+	static StringWriter Host(int scenes, Action<int> setup)
+	{
+		StringWriter log = new StringWriter();
+		Engine.Out = log;
+		Engine.SceneSetup = setup;
+		Engine.SceneCount = scenes;
+		Engine.Open(0);
+		return log;
+	}
+
 	[Fact]
 	public void TheMenuCloudsCrossAndStartAgainAndItsButtonsOpenTheirScenes()
 	{
@@ -48,18 +60,14 @@ public class MenuAdsEffectsTests
 	[Fact]
 	public void AdsScriptCallsReachTheAdsWithTheIdsTheyWereBuiltWithOrCopiedLast()
 	{
-		StringWriter log = new StringWriter();
-		Engine.Out = log;
-		Engine.SceneSetup = level =>
+		StringWriter log = Host(2, level =>
 		{
 			AdsScript ads = new GameObject("AdsScript").AddComponent<AdsScript>();
 			ads.AdmobBanner = "banner" + level;
 			ads.AdmobInterstitial = "interstitial" + level;
 			ads.LeadboltAlert = "alert" + level;
 			ads.LeadboltInterstitial = "leadbolt" + level;
-		};
-		Engine.SceneCount = 2;
-		Engine.Open(0);
+		});
 		Engine.Open(1);
 		AdsScript.showChartboost();
 		AdsScript.ShowAdmobInterstitial();
@@ -103,14 +111,11 @@ public class MenuAdsEffectsTests
 	[Fact]
 	public void CaptureScrnInstanceIsTheSceneComponentThatTogglesItsButtons()
 	{
-		Engine.Out = new StringWriter();
-		Engine.SceneSetup = level =>
+		Host(1, level =>
 		{
 			new GameObject("buttons");
 			new GameObject("Capture").AddComponent<CaptureScrn>();
-		};
-		Engine.SceneCount = 1;
-		Engine.Open(0);
+		});
 		GameObject buttons = GameObject.Find("buttons");
 		Assert.Same(GameObject.Find("Capture").GetComponent<CaptureScrn>(), CaptureScrn.Instance);
 		CaptureScrn.Instance.disableButtons();
@@ -171,10 +176,7 @@ public class MenuAdsEffectsTests
 	[Fact]
 	public void ADraggedItemKeepsItsGrabOffsetSnapsBackAndTellsItsSubscribers()
 	{
-		Engine.Out = new StringWriter();
-		Engine.SceneSetup = level => new GameObject("Item").AddComponent<DDrag>();
-		Engine.SceneCount = 1;
-		Engine.Open(0);
+		Host(1, level => new GameObject("Item").AddComponent<DDrag>());
 		GameObject item = GameObject.Find("Item");
 		item.transform.position = new Vector3(1f, 1f, 0f);
 		DDrag drag = item.GetComponent<DDrag>();
