@@ -299,7 +299,7 @@ public class DDrag : MonoBehaviour
                                         // Destroy takes effect at the end of the frame. The rest
                                         // of this OnMouseDrag call, including the check13 block
                                         // below, still runs this frame.
-                                        UnityEngine.Object.Destroy(Spa_Scene.Shower.GetComponent<DDrag>());
+                                        Destroy(Spa_Scene.Shower.GetComponent<DDrag>());
                                         GameObject.Find("Dropsparticles").particleSystem.Stop();
                                         GameObject.Find("Showerparticles").particleSystem.Stop();
                                         Spa_Scene.dropsound.audio.Stop();
@@ -332,7 +332,7 @@ public class DDrag : MonoBehaviour
                                     else if (GameObject.Find("Mask").transform.GetComponent<tk2dSprite>().color.a <= 0.1f)
                                     {
                                         GameObject.Find("Mask").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0);
-                                        UnityEngine.Object.Destroy(Spa_Scene.Shower.GetComponent<DDrag>());
+                                        Destroy(Spa_Scene.Shower.GetComponent<DDrag>());
                                         GameObject.Find("Dropsparticles").particleSystem.Stop();
                                         GameObject.Find("Showerparticles").particleSystem.Stop();
                                         Spa_Scene.dropsound.audio.Stop();
@@ -372,7 +372,7 @@ public class DDrag : MonoBehaviour
                                         // After drying, dust is set to 0.2 and water to 0.
                                         GameObject.Find("DustLayer").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0.2f);
                                         GameObject.Find("Waterlayer").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0);
-                                        UnityEngine.Object.Destroy(Spa_Scene.Towel.GetComponent<DDrag>());
+                                        Destroy(Spa_Scene.Towel.GetComponent<DDrag>());
                                         GameObject.Find("Dropsparticles").particleSystem.Stop();
                                         GameObject.Find("Towelsound").audio.Stop();
                                         // No flag guards this call. Once the towel's DDrag is
@@ -403,7 +403,7 @@ public class DDrag : MonoBehaviour
                                 // The arrow is found by name here, while the press handler uses
                                 // the static Spa_Scene.Arrow1. Both must refer to the same object.
                                 GameObject.Find("Arrow1").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0);
-                                UnityEngine.Object.Destroy(Spa_Scene.Sunnyplass.GetComponent<DDrag>());
+                                Destroy(Spa_Scene.Sunnyplass.GetComponent<DDrag>());
                                 GameObject.Find("Spa_Scene").GetComponent<Spa_Scene>().Sunnyplass12();
                             }
             }
@@ -424,7 +424,7 @@ public class DDrag : MonoBehaviour
                                     // of where it was dropped.
                                     Spa_Scene.Teuser.transform.localPosition = new Vector2(-0.7628174f, 1.0563551f);
                                     GameObject.Find("Arrow1").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0);
-                                    UnityEngine.Object.Destroy(Spa_Scene.Teuser.GetComponent<DDrag>());
+                                    Destroy(Spa_Scene.Teuser.GetComponent<DDrag>());
                                     // Both blocks are evaluated in the same frame. The second
                                     // depends on check4, not on this flag.
                                     GameManager.Instance.check3 = true;
@@ -443,7 +443,7 @@ public class DDrag : MonoBehaviour
                                     iTween.Stop(Spa_Scene.Arrow1);
                                     Spa_Scene.Teuser.transform.localPosition = new Vector2(-1.7628174f, 1.0563551f);
                                     GameObject.Find("Arrow1").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0);
-                                    UnityEngine.Object.Destroy(Spa_Scene.Teuser.GetComponent<DDrag>());
+                                    Destroy(Spa_Scene.Teuser.GetComponent<DDrag>());
                                     GameManager.Instance.check4 = true;
                                     GameObject.Find("Spa_Scene").GetComponent<Spa_Scene>().Teuser123();
 
@@ -467,7 +467,7 @@ public class DDrag : MonoBehaviour
                                 iTween.MoveTo(Spa_Scene.Cocumber, iTween.Hash("x", -1.239993f, "y", -0.1398256f, "time", 1f, "EaseType", iTween.EaseType.spring, "islocal", true, "delay", 0.3f));
                                 GameObject.Find("Arrow1").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0);
 
-                                UnityEngine.Object.Destroy(Spa_Scene.Cocumber.GetComponent<DDrag>());
+                                Destroy(Spa_Scene.Cocumber.GetComponent<DDrag>());
                                 Spa_Scene.Cocumber.GetComponent<tk2dSprite>().SortingOrder = 44;
                                 GameObject.Find("Spa_Scene").GetComponent<Spa_Scene>().Cocumber12();
                             }
@@ -487,7 +487,7 @@ public class DDrag : MonoBehaviour
                                 iTween.MoveTo(Spa_Scene.Cocumber1, iTween.Hash("x", -2.982903f, "y", -0.1009866f, "time", 1f, "EaseType", iTween.EaseType.spring, "islocal", true, "delay", 0.3f));
                                 GameObject.Find("Arrow2").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0);
 
-                                UnityEngine.Object.Destroy(Spa_Scene.Cocumber1.GetComponent<DDrag>());
+                                Destroy(Spa_Scene.Cocumber1.GetComponent<DDrag>());
                                 Spa_Scene.Cocumber1.GetComponent<tk2dSprite>().SortingOrder = 44;
                                 GameObject.Find("Spa_Scene").GetComponent<Spa_Scene>().Cocumber123();
                             }
@@ -512,7 +512,7 @@ public class DDrag : MonoBehaviour
                                     // The applicator is made transparent rather than destroyed or
                                     // deactivated.
                                     Spa_Scene.Masker.GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0);
-                                    UnityEngine.Object.Destroy(Spa_Scene.Masker.GetComponent<DDrag>());
+                                    Destroy(Spa_Scene.Masker.GetComponent<DDrag>());
                                     // Masker12 runs once, because the applicator's DDrag is
                                     // removed at frame end.
                                     GameObject.Find("Spa_Scene").GetComponent<Spa_Scene>().Masker12();

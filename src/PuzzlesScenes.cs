@@ -106,7 +106,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		// The counter changes only when the last tween of a branch finishes, 1.5 s after the
 		// press. A press during those 1.5 s runs the same branch again and restarts its tweens.
 		if (counter == 2) {
-						UnityEngine.Debug.Log ("2");	
+						Debug.Log ("2");	
 			
 			// This page shows the same four pieces as the counter == 1 page in a different order:
 			// Part8 takes the second slot and Part7 the third.
@@ -139,7 +139,7 @@ public class PuzzlesScenes : MonoBehaviour {
 					// These checks are separate ifs rather than else-ifs. Only one of them can
 					// match, because counter changes only later, in a callback.
 					if (counter == 3) {
-											UnityEngine.Debug.Log ("3");	
+											Debug.Log ("3");	
 			// This page shows Part2, Part10, Part11 and Part16 in the four slots.
 			iTween.MoveTo (Part2, iTween.Hash ("x", -2.7f, "y", -2.6f, "time", 1.5f, "easetype", iTween.EaseType.linear, "looptype", iTween.LoopType.none));
 			iTween.MoveTo (Part10, iTween.Hash ("x", -0.23f, "y", -2.6f, "time", 1.5f, "easetype", iTween.EaseType.linear, "looptype", iTween.LoopType.none));
@@ -169,7 +169,7 @@ public class PuzzlesScenes : MonoBehaviour {
 					// This is the first press after Start. It shows Part6 to Part9, which replace
 					// the Part1, Part3, Part4 and Part5 page set up in Start.
 					if (counter == 1) {
-		UnityEngine.Debug.Log ("1");	
+		Debug.Log ("1");	
 
 			iTween.MoveTo (Part6, iTween.Hash ("x", -2.7f, "y", -2.6f, "time", 1.5f, "easetype", iTween.EaseType.linear, "looptype", iTween.LoopType.none));
 			iTween.MoveTo (Part7, iTween.Hash ("x", -0.23f, "y", -2.6f, "time", 1.5f, "easetype", iTween.EaseType.linear, "looptype", iTween.LoopType.none));
