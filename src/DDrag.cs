@@ -35,8 +35,6 @@ public class DDrag : MonoBehaviour
     // Worked example: item at (2, 1) and pointer mapped to (1.5, 1) gives offset (0.5, 0). If the
     // pointer later maps to (3, 2), the item goes to (3.5, 2).
     offset = gameObject.transform.position - Camera.main.ScreenToWorldPoint(new Vector3 (Input.mousePosition.x, Input.mousePosition.y, screenPoint.z));
-        Vector3 pos = new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenPoint.z);
-        Vector3 curPosition = Camera.main.ScreenToWorldPoint(pos) + offset;
         // Must be captured before any drag frame moves the object, since this is the spot the item
         // returns to on release.
         setPosOnUP = gameObject.transform.position;
@@ -1104,8 +1102,6 @@ void OnMouseUp()
             // The stored position is written as a Vector2, so z becomes 0 on snap-back.
             gameObject.transform.position = new Vector2(setPosOnUP.x, setPosOnUP.y);
         }
-        Vector3 pos = new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenPoint.z);
-        Vector3 curPosition = Camera.main.ScreenToWorldPoint(pos) + offset;
         if (Application.loadedLevel == 2)
         {
             if (gameObject.transform.name == "Shower")
