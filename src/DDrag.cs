@@ -744,7 +744,7 @@ public class DDrag : MonoBehaviour
                                 PuzzlesScenes.Part1.GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0);
                                 GameObject.Find("Correct1").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 1f);
                                 // Each piece sets its own Test flag. These run every frame while
-                                // the piece is over the slot, so the checkfucntion method is
+                                // the piece is over the slot, so the checkfunction method is
                                 // called repeatedly as well.
                                 GameManager.Instance.Test1 = true;
                                 // Guarded so the sound is not restarted every frame while the
@@ -759,7 +759,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction();
                             }
             }
 
@@ -781,7 +781,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion1();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction1();
                             }
             }
             if (gameObject.transform.name == "Part5")
@@ -802,7 +802,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion2();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction2();
 
                             }
             }
@@ -824,7 +824,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion3();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction3();
                             }
             }
             if (gameObject.transform.name == "Part7")
@@ -845,7 +845,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion4();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction4();
                             }
             }
             if (gameObject.transform.name == "Part8")
@@ -866,7 +866,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion5();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction5();
                             }
             }
             if (gameObject.transform.name == "Part9")
@@ -887,7 +887,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion6();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction6();
                             }
             }
             if (gameObject.transform.name == "Part10")
@@ -908,7 +908,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion7();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction7();
                             }
             }
             if (gameObject.transform.name == "Part11")
@@ -929,7 +929,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion8();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction8();
                             }
             }
             if (gameObject.transform.name == "Part12")
@@ -950,7 +950,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion9();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction9();
                             }
             }
             if (gameObject.transform.name == "Part13")
@@ -971,7 +971,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion10();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction10();
                             }
             }
             if (gameObject.transform.name == "Part14")
@@ -992,7 +992,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion11();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction11();
                             }
             }
 
@@ -1014,7 +1014,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion12();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction12();
                             }
             }
             if (gameObject.transform.name == "Part16")
@@ -1035,7 +1035,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion13();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction13();
                             }
             }
 
@@ -1057,7 +1057,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion14();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction14();
                             }
             }
             if (gameObject.transform.name == "Part3")
@@ -1078,7 +1078,7 @@ public class DDrag : MonoBehaviour
                                 {
                                     PuzzlesScenes.Pasteparticle.particleSystem.Play();
                                 }
-                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfucntion15();
+                                GameObject.Find("PuzzlesScenes").GetComponent<PuzzlesScenes>().checkfunction15();
                             }
             }
         }

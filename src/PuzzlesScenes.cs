@@ -372,7 +372,7 @@ public class PuzzlesScenes : MonoBehaviour {
 
 	//Functions for completing puzzles
 
-	public void checkfucntion()
+	public void checkfunction()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			// Restores BG1 to unit scale when the puzzle is complete.
@@ -389,7 +389,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion1()
+	public void checkfunction1()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -402,7 +402,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion2()
+	public void checkfunction2()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -415,7 +415,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion3()
+	public void checkfunction3()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -428,7 +428,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion4()
+	public void checkfunction4()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 				GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -441,7 +441,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion5()
+	public void checkfunction5()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -454,7 +454,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion6()
+	public void checkfunction6()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -467,7 +467,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion7()
+	public void checkfunction7()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -480,7 +480,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion8()
+	public void checkfunction8()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -493,7 +493,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion9()
+	public void checkfunction9()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -506,7 +506,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion10()
+	public void checkfunction10()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -519,7 +519,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion11()
+	public void checkfunction11()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -532,7 +532,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion12()
+	public void checkfunction12()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -545,7 +545,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion13()
+	public void checkfunction13()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -558,7 +558,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion14()
+	public void checkfunction14()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -570,7 +570,7 @@ public class PuzzlesScenes : MonoBehaviour {
 			iTween.MoveTo (GameObject.Find ("Back_Button"), iTween.Hash ("x", -6.72f, "y",-2.6f, "time",1.5f, "easetype", iTween.EaseType.linear, "looptype", iTween.LoopType.none));
 		}
 	}
-	public void checkfucntion15()
+	public void checkfunction15()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -583,7 +583,7 @@ public class PuzzlesScenes : MonoBehaviour {
 		}
 	}
 
-	public void checkfucntion16()
+	public void checkfunction16()
 	{
 		if (GameManager.Instance.Test1 && GameManager.Instance.Test2 && GameManager.Instance.Test3 && GameManager.Instance.Test4 && GameManager.Instance.Test5 && GameManager.Instance.Test6 && GameManager.Instance.Test7 && GameManager.Instance.Test8 && GameManager.Instance.Test9 && GameManager.Instance.Test10 && GameManager.Instance.Test11 && GameManager.Instance.Test12 && GameManager.Instance.Test13 && GameManager.Instance.Test14 && GameManager.Instance.Test15 && GameManager.Instance.Test16) {
 			GameObject.Find ("BG1").transform.localScale = new Vector3 (1f, 1f, 1f);
